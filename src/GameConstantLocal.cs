@@ -1,0 +1,4 @@
+public class GameConstantLocal {
+	public static string TurnTime, GoTo;
+	public static bool gameOver;
+}
