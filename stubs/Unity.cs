@@ -14,7 +14,7 @@ namespace UnityEngine {
 		public static void Instantiate(GameObject original, Transform parent){ parent.children.Add(new Transform()); }
 		public T[] GetComponentsInChildren<T>(){ return children.OfType<T>().ToArray(); }
 		public T GetComponentInChildren<T>(){ return GetComponentsInChildren<T>().FirstOrDefault(); }
-		public void SendMessage(string methodName){ GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null); }
+		public void SendMessage(string methodName){ GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null); }
 	}
 	public class Transform: Component {}
 	public class MonoBehaviour: Component {}
